@@ -21,12 +21,10 @@ namespace PelsaRen.Tests
             VipCardResultData reply = Wire.Read<VipCardResultData>(
                 "<Result>1</Result><ResultMessage>bound</ResultMessage><BeginTime>2026-12-13</BeginTime>" +
                 "<EndTime>2027-12-13</EndTime><VipCarId>pC1</VipCarId><VipCarNo>8001</VipCarNo>");
-            Assert.Equal(1, reply.Result);
-            Assert.Equal("bound", reply.ResultMessage);
-            Assert.Equal("2026-12-13", reply.BeginTime);
-            Assert.Equal("2027-12-13", reply.EndTime);
-            Assert.Equal("pC1", reply.VipCarId);
-            Assert.Equal("8001", reply.VipCarNo);
+            Assert.Equal(new object[] { 1, "bound", "2026-12-13", "2027-12-13", "pC1", "8001" }, new object[]
+            {
+                reply.Result, reply.ResultMessage, reply.BeginTime, reply.EndTime, reply.VipCarId, reply.VipCarNo
+            });
         }
 
         [Fact]
